@@ -6,14 +6,8 @@ public class ProgramTests
 {
     static void Run(params string[] args)
     {
-        try
-        {
-            Assembly.Load("ConsoleApplication1").EntryPoint.Invoke(null, new object[] { args });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
+        Assembly.Load("ConsoleApplication1").EntryPoint
+            .Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { args }, null);
     }
 
     [Fact]
