@@ -24,7 +24,7 @@ namespace ConsoleApplication1
                     //Создаем массив типа byte который по длине равен считанному файлу 
                     array = new byte[fstrSource.Length];
                     //Считываем информацию у потока в массив 
-                    fstrSource.Read(array, 0, array.Length);
+                    fstrSource.ReadExactly(array, 0, array.Length);
                 }
                 //Создаем новый файловый поток для записи 
                 using (FileStream fstrResult = new FileStream(resultFilePath, FileMode.Create))
